@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Reflection;
 using Google2u;
 using UnityEngine;
 
