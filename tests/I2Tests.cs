@@ -17,6 +17,15 @@ public class I2Tests
 		}
 	}
 
+	class Inspected
+	{
+		[I2.Rename(4, "Size", "Pixels across")]
+		public int Spaced;
+
+		[I2.Rename("Label")]
+		public string Plain;
+	}
+
 	static IEnumerator Steps( List<int> in_Steps, int in_Step )
 	{
 		in_Steps.Add(in_Step);
@@ -83,5 +92,15 @@ public class I2Tests
 		new EventCallback { Target = receiver, MethodName = "NoSuchMethod" }.Execute(sender);
 
 		Assert.Null(receiver.Received);
+	}
+
+	[Fact]
+	public void RenameCarriesNameTooltipAndSpaceReadFromTheField()
+	{
+		I2.RenameAttribute spaced = typeof(Inspected).GetField("Spaced").GetCustomAttribute<I2.RenameAttribute>();
+		I2.RenameAttribute plain = typeof(Inspected).GetField("Plain").GetCustomAttribute<I2.RenameAttribute>();
+
+		Assert.Equal(("Size", "Pixels across", 4), (spaced.Name, spaced.Tooltip, spaced.HorizSpace));
+		Assert.Equal(("Label", null, 0), (plain.Name, plain.Tooltip, plain.HorizSpace));
 	}
 }
